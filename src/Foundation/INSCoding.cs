@@ -1,0 +1,7 @@
+namespace Apple.Foundation
+{
+    /// <summary>Marks a wrapper whose native class adopts the protocol; it has no members.</summary>
+    public interface INSCoding
+    {
+    }
+}

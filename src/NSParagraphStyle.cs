@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.InteropServices;
+using Apple.Foundation;
+
+namespace Apple.AppKit
+{
+    public class NSParagraphStyle : NSObject, INSCoding, INSCopying
+    {
+        protected internal static nint _NSParagraphStyle_classPtr;
+        protected internal static nint NSParagraphStyle_classPtr => _NSParagraphStyle_classPtr != IntPtr.Zero ? _NSParagraphStyle_classPtr : _NSParagraphStyle_classPtr = Class.Get("NSParagraphStyle");
+
+        [DllImport("AppKitGlue")]
+        protected static extern bool IsNSParagraphStyleVerbose();
+
+        [DllImport("AppKitGlue")]
+        protected static extern void SetNSParagraphStyleVerbose(bool verbose);
+
+        public static bool _Verbose { get => IsNSParagraphStyleVerbose(); set => SetNSParagraphStyleVerbose(value); }
+
+        protected internal NSParagraphStyle(nint raw, bool release) : base(raw, release)
+        {
+        }
+
+        public NSParagraphStyle()
+        {
+        }
+
+        [DllImport("AppKitGlue")]
+        protected internal static extern nint NSParagraphStyle_initWithCoder1(nint THIS, nint p0);
+
+        public object initWithCoder(NSCoder p0)
+        {
+            return NSObject.NS2Net(NSParagraphStyle_initWithCoder1(Raw, NSObject.Net2NS(p0)));
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Apple.AppKit;
+using Apple.Foundation;
+using Xunit;
+
+/// <summary>The native glue: its exports, its conversions, NSObject's conversions.</summary>
+public class GlueTests
+{
+    [Fact]
+    public void EveryDeclaredExportResolvesInTheGlue()
+    {
+        Assembly library = typeof(NSObject).Assembly;
+        nint glue = NativeLibrary.Load(Path.Combine(AppContext.BaseDirectory, "libAppKitGlue.so"));
+        var missing = library.GetTypes()
+            .SelectMany(t => t.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+            .Select(m => m.GetCustomAttribute<DllImportAttribute>() is DllImportAttribute d ? d.EntryPoint ?? m.Name : null)
+            .Where(name => name != null && !NativeLibrary.TryGetExport(glue, name, out _))
+            .ToList();
+        Assert.Empty(missing);
+    }
+
+    [Fact]
+    public void NumbersAndStructsCrossInTheMethodsTypes()
+    {
+        var container = new NSTextContainer(new NSSize(200, 1e7));
+        Assert.Equal(200, container.containerSize.width);
+        Assert.Equal(1e7, container.containerSize.height);
+        container.lineFragmentPadding = 7.5f;
+        Assert.Equal(7.5f, container.lineFragmentPadding);
+
+        var controller = new NSArrayController();
+        controller.addObjects(Strings("a", "b", "c"));
+        Assert.Equal(3u, ((NSArray)controller.arrangedObjects).count);
+    }
+
+    [Fact]
+    public void ClassLevelExportSendsToTheClass()
+    {
+        var generator = (NSGlyphGenerator)NSGlyphGenerator.SharedGlyphGenerator;
+        Assert.NotEqual(IntPtr.Zero, generator.Raw);
+        Assert.Equal(generator.Raw, ((NSGlyphGenerator)NSGlyphGenerator.SharedGlyphGenerator).Raw);
+    }
+
+    [Fact]
+    public void UnknownSelectorGivesZeroAndTheProcessGoesOn()
+    {
+        var notADataSource = new NSObjectAppKitExtras(new NSArrayController());
+        Assert.Equal(0, notADataSource.numberOfRowsInTableView(null));
+        Assert.Equal(0u, ((NSArray)new NSArrayController().arrangedObjects).count);
+    }
+
+    [Fact]
+    public void Net2NSAndNS2NetConvert()
+    {
+        Assert.Equal("grüße", NSObject.NS2Net(NSObject.Net2NS("grüße")));
+        Assert.Equal(IntPtr.Zero, NSObject.Net2NS(null));
+        Assert.Null(NSObject.NS2Net(IntPtr.Zero));
+        var controller = new NSArrayController();
+        Assert.Equal(controller.Raw, NSObject.Net2NS(controller));
+        // The native class is a GNUstep concrete subclass of NSArray.
+        Assert.IsType<NSArray>(controller.arrangedObjects);
+        Assert.IsType<Class>(NSObject.NS2Net(Class.Get("NSMutableDictionary")));
+    }
+
+    [Fact]
+    public void ArrayControllerHoldsAddedStringsAndTheirSelection()
+    {
+        var controller = new NSArrayController();
+        controller.addObject("one");
+        controller.addObject("two");
+        controller.addObject("three");
+        Assert.Equal(3u, ((NSArray)controller.arrangedObjects).count);
+        controller.selectionIndex = 1;
+        Assert.Equal("two", controller.selectedObjects.objectAtIndex(0));
+        controller.selectionIndex = 2;
+        Assert.Equal("three", controller.selectedObjects.objectAtIndex(0));
+    }
+
+    internal static NSArray Strings(params string[] items)
+    {
+        var array = new NSMutableArray();
+        foreach (string item in items)
+            array.addObject(item);
+        return array;
+    }
+}
