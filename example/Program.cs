@@ -1,15 +1,28 @@
+// A caller of the library: a paragraph style with a tab stop on a text storage, laid out by a
+// layout manager into a text container, and an array controller holding a few strings. Every
+// value printed is what GNUstep's AppKit computed. Run it under xvfb-run -a: layout needs a font.
 using System;
 using Apple.AppKit;
 using Apple.Foundation;
 
+var style = new NSMutableParagraphStyle();
+style.tabStops = new NSMutableArray();
+style.addTabStop(new NSTextTab(NSTextTabType.Right, 120));
+style.headIndent = 10;
+var attributes = new NSMutableDictionary();
+attributes.setObject_forKey(style, "NSParagraphStyle");
+
+var storage = new NSTextStorage("Name:\tAda Lovelace\nBorn:\t1815, in London, as the only child of the poet", attributes);
+var layout = new NSLayoutManager();
+var container = new NSTextContainer(new NSSize(200, 1e7));
+layout.addTextContainer(container);
+storage.addLayoutManager(layout);
+
+Console.WriteLine($"text: {storage.length} characters, {layout.numberOfGlyphs} glyphs");
+Console.WriteLine($"laid out in a container {container.containerSize.width} wide: used rect {layout.usedRectForTextContainer(container)}");
+
 var controller = new NSArrayController();
-controller.addObject("one");
-controller.addObject("two");
-Console.WriteLine(((NSArray)controller.arrangedObjects).count);
-Console.WriteLine(controller.selectionIndex);
-var tc = new NSTextContainer(new NSSize(200, 1e7));
-Console.WriteLine(tc.containerSize);
-tc.lineFragmentPadding = 3.5f;
-Console.WriteLine(tc.lineFragmentPadding);
-var ts = new NSTextStorage("Hello world");
-Console.WriteLine(ts.@string + " " + ts.length);
+foreach (string name in new[] { "Ada", "Charles", "Mary" })
+    controller.addObject(name);
+controller.selectionIndex = 1;
+Console.WriteLine($"array controller: {((NSArray)controller.arrangedObjects).count} arranged, selection {controller.selectionIndex} = {controller.selectedObjects.objectAtIndex(0)}");
