@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.InteropServices;
+using Apple.AppKit;
+using Apple.Foundation;
+using Xunit;
+
+/// <summary>The jobs that run through the stand-ins of stubs/, each through the wrapper a caller uses.</summary>
+public class StandInTests
+{
+    [Fact]
+    public void ConcreteTextStorageIsLaidOut()
+    {
+        var storage = new NSConcreteTextStorage();
+        storage.initWithString("abc");
+        Assert.Equal(3u, storage.length);
+        var layout = new NSLayoutManager();
+        var container = new NSTextContainer(new NSSize(200, 1e7));
+        layout.addTextContainer(container);
+        storage.addLayoutManager(layout);
+        Assert.Equal(3u, layout.numberOfGlyphs);
+        Assert.True(layout.usedRectForTextContainer(container).size.width > 0);
+    }
+
+    [Fact]
+    public void GlyphInfoFromAGlyphNameGivesTheNameBack()
+    {
+        NSFont font = Text.Font();
+        var byName = NSGlyphInfo.GlyphInfoWithGlyphName_forFont_baseString("A", font, "A");
+        Assert.Equal("A", byName.glyphName);
+        Assert.NotEqual(0u, byName.characterIdentifier);
+        var byGlyph = NSGlyphInfo.GlyphInfoWithGlyph_forFont_baseString(byName.characterIdentifier, font, "A");
+        Assert.Equal("A", byGlyph.glyphName);
+        var byCid = NSGlyphInfo.GlyphInfoWithCharacterIdentifier_collection_baseString(1234, NSCharacterCollection.AdobeJapan1, "x");
+        Assert.Equal(1234u, byCid.characterIdentifier);
+        Assert.Equal(NSCharacterCollection.AdobeJapan1, byCid.characterCollection);
+    }
+
+    [Fact]
+    public void SharedTypesetterLaysOutLineByLine()
+    {
+        var (storage, layout, container) = Text.Network("one two three four five six seven eight nine ten", 100);
+        var typesetter = (NSSimpleHorizontalTypesetter)NSSimpleHorizontalTypesetter.SharedInstance;
+        nint next = Marshal.AllocHGlobal(8);
+        typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(layout, 0, 1, next);
+        long first = Marshal.ReadInt64(next);
+        Assert.InRange(first, 1, layout.numberOfGlyphs - 1);
+        Assert.Equal(0u, typesetter.firstGlyphIndexOfCurrentLineFragment);
+        Assert.Equal(layout.Raw, typesetter.currentLayoutManager.Raw);
+        Assert.Equal(container.Raw, typesetter.currentContainer.Raw);
+        Assert.Equal(storage.Raw, typesetter.currentTextStorage.Raw);
+
+        typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(layout, (uint)first, 0, next);
+        Assert.Equal(layout.numberOfGlyphs, (uint)Marshal.ReadInt64(next));
+        Marshal.FreeHGlobal(next);
+    }
+
+    [Fact]
+    public void StatusItemKeepsItsTitleAndMenu()
+    {
+        NSStatusBar bar = NSStatusBar.SystemStatusBar;
+        NSStatusItem item = bar.statusItemWithLength(30);
+        var menu = new NSMenu("Status");
+        item.title = "r4";
+        item.menu = menu;
+        Assert.Equal("r4", item.title);
+        Assert.Equal(menu.Raw, item.menu.Raw);
+        Assert.Equal(bar.Raw, item.statusBar.Raw);
+    }
+
+    [Fact]
+    public void ForegroundColourIsSetOnTheText()
+    {
+        var storage = new NSTextStorage("coloured");
+        NSColor color = new NSTextField(new NSRect(0, 0, 100, 22)).textColor;
+        Assert.Null(storage.foregroundColor);
+        storage.foregroundColor = color;
+        Assert.Equal(color.Raw, storage.foregroundColor.Raw);
+    }
+
+    [Fact]
+    public void DefaultPlaceholderIsSetAndReadBack()
+    {
+        NSObjectAppKitExtras.SetDefaultPlaceholder_forMarker_withBinding("nothing selected", "NoSelection", "value");
+        Assert.Equal("nothing selected", NSObjectAppKitExtras.DefaultPlaceholderForMarker_withBinding("NoSelection", "value"));
+        Assert.Null(NSObjectAppKitExtras.DefaultPlaceholderForMarker_withBinding("NoSelection", "title"));
+    }
+
+    [Fact]
+    public void TextFieldAnswersItsAccessibilityRoleAndValue()
+    {
+        var field = new NSTextField(new NSRect(0, 0, 100, 22));
+        var element = new NSObjectAppKitExtras(field);
+        element.accessibilitySetValue_forAttribute("hello", "AXValue");
+        Assert.Contains("AXRole", Strings(element.accessibilityAttributeNames));
+        Assert.Equal("AXTextField", element.accessibilityAttributeValue("AXRole"));
+        Assert.Equal("hello", element.accessibilityAttributeValue("AXValue"));
+        Assert.False(element.accessibilityIsIgnored);
+    }
+
+    static string[] Strings(NSArray array)
+    {
+        var items = new string[array.count];
+        for (uint i = 0; i < array.count; i++)
+            items[i] = (string)array.objectAtIndex(i);
+        return items;
+    }
+}
