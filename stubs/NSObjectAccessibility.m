@@ -78,7 +78,12 @@ isElement (id object)
   if ([attribute isEqualToString: titleAttribute])
     return [(id) self title];
   if ([attribute isEqualToString: valueAttribute])
-    return [(id) self objectValue];
+    {
+      id value = [(id) self objectValue];
+
+      return value == nil && [self respondsToSelector: @selector(stringValue)]
+        ? [(id) self stringValue] : value;
+    }
   if ([attribute isEqualToString: enabledAttribute])
     return [NSNumber numberWithBool: [(id) self isEnabled]];
   if ([attribute isEqualToString: childrenAttribute])

@@ -2,8 +2,10 @@
    +[NSObject setDefaultPlaceholder:forMarker:withBinding:] and
    +defaultPlaceholderForMarker:withBinding:, which GNUstep declares but does not implement.
    A placeholder is kept for a class, a marker and a binding, and a class without one of its
-   own answers its superclass's. */
+   own answers its superclass's. Also the bindings exposed on NSObject itself, which GNUstep's
+   -exposedBindings leaves out: they are added to what it answers. */
 #import <AppKit/AppKit.h>
+#include <objc/runtime.h>
 
 static NSMutableDictionary *placeholders;
 
@@ -40,6 +42,46 @@ placeholderKey (Class cls, id marker, NSString *binding)
         return placeholder;
     }
   return nil;
+}
+
+@end
+
+static NSMutableArray *rootBindings;
+static IMP exposeBindingOfGNUstep;
+static IMP exposedBindingsOfGNUstep;
+
+static void
+exposeBinding (Class self, SEL _cmd, NSString *binding)
+{
+  if (self == [NSObject class] && binding != nil && ![rootBindings containsObject: binding])
+    [rootBindings addObject: binding];
+  ((void (*) (Class, SEL, NSString *)) exposeBindingOfGNUstep) (self, _cmd, binding);
+}
+
+static NSArray *
+exposedBindings (id self, SEL _cmd)
+{
+  NSMutableArray *bindings = [NSMutableArray arrayWithArray:
+    ((NSArray *(*) (id, SEL)) exposedBindingsOfGNUstep) (self, _cmd)];
+  NSEnumerator *e = [rootBindings objectEnumerator];
+  NSString *binding;
+
+  while ((binding = [e nextObject]) != nil)
+    if (![bindings containsObject: binding])
+      [bindings addObject: binding];
+  return bindings;
+}
+
+@implementation NSObject (RootBindings)
+
++ (void) load
+{
+  Method expose = class_getClassMethod ([NSObject class], @selector(exposeBinding:));
+  Method exposed = class_getInstanceMethod ([NSObject class], @selector(exposedBindings));
+
+  rootBindings = [NSMutableArray new];
+  exposeBindingOfGNUstep = method_setImplementation (expose, (IMP) exposeBinding);
+  exposedBindingsOfGNUstep = method_setImplementation (exposed, (IMP) exposedBindings);
 }
 
 @end
