@@ -73,11 +73,14 @@ namespace Apple.AppKit
 		/// <summary>
 		/// The parameterless constructor runs first, and then the native
 		/// initWithFrame:textContainer: is sent through Raw. The object returned by the init call
-		/// is discarded. Afterwards the wrapper goes on using whatever Raw holds.
+		/// is discarded. Afterwards the wrapper goes on using whatever Raw holds. Raw was already
+		/// inited with a text container of its own, which a second init does not replace, so the
+		/// given container is set afterwards.
 		/// </summary>
 		public NSTextView (Apple.Foundation.NSRect p0, Apple.AppKit.NSTextContainer p1) : this ()
 		{
 			this.initWithFrame_textContainer (p0, p1);
+			this.textContainer = p1;
 		}
 
 		/// <summary>
