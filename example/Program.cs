@@ -21,6 +21,9 @@ storage.addLayoutManager(layout);
 Console.WriteLine($"text: {storage.length} characters, {layout.numberOfGlyphs} glyphs");
 Console.WriteLine($"laid out in a container {container.containerSize.width} wide: used rect {layout.usedRectForTextContainer(container)}");
 
+var stops = ((NSParagraphStyle)style).tabStops;
+Console.WriteLine($"tab stops: {stops.count}, the first at {((NSTextTab)stops.objectAtIndex(0)).location}");
+
 var controller = new NSArrayController();
 foreach (string name in new[] { "Ada", "Charles", "Mary" })
     controller.addObject(name);

@@ -32,5 +32,17 @@ namespace Apple.AppKit
         {
             return NSObject.NS2Net(NSParagraphStyle_initWithCoder1(Raw, NSObject.Net2NS(p0)));
         }
+
+
+        // NSMutableParagraphStyle's properties are set-only: what they set reads back here.
+        [DllImport("AppKitGlue")]
+        protected internal static extern nint NSParagraphStyle_tabStops0(nint THIS);
+
+        public NSArray tabStops => (NSArray)NSObject.NS2Net(NSParagraphStyle_tabStops0(Raw));
+
+        [DllImport("AppKitGlue")]
+        protected internal static extern float NSParagraphStyle_defaultTabInterval0(nint THIS);
+
+        public float defaultTabInterval => NSParagraphStyle_defaultTabInterval0(Raw);
     }
 }
