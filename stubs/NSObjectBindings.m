@@ -53,6 +53,8 @@ static IMP exposedBindingsOfGNUstep;
 static void
 exposeBinding (Class self, SEL _cmd, NSString *binding)
 {
+  if (rootBindings == nil)
+    rootBindings = [NSMutableArray new];
   if (self == [NSObject class] && binding != nil && ![rootBindings containsObject: binding])
     [rootBindings addObject: binding];
   ((void (*) (Class, SEL, NSString *)) exposeBindingOfGNUstep) (self, _cmd, binding);
@@ -76,10 +78,10 @@ exposedBindings (id self, SEL _cmd)
 
 + (void) load
 {
-  Method expose = class_getClassMethod ([NSObject class], @selector(exposeBinding:));
-  Method exposed = class_getInstanceMethod ([NSObject class], @selector(exposedBindings));
+  Class root = objc_getClass ("NSObject");
+  Method expose = class_getClassMethod (root, @selector(exposeBinding:));
+  Method exposed = class_getInstanceMethod (root, @selector(exposedBindings));
 
-  rootBindings = [NSMutableArray new];
   exposeBindingOfGNUstep = method_setImplementation (expose, (IMP) exposeBinding);
   exposedBindingsOfGNUstep = method_setImplementation (exposed, (IMP) exposedBindings);
 }
