@@ -4,29 +4,13 @@
    attachments, so those two settings are kept per layout manager; the rest is computed from the
    fonts and the layout. */
 #import <AppKit/AppKit.h>
+#import "StandInSettings.h"
 
 /* AppKit's defaults: the latest typesetter behaviour, attachments not scaled. */
 enum { NSTypesetterLatestBehavior = -1 };
 
 static NSMapTable *typesetterBehaviors;
 static NSMapTable *attachmentScalings;
-
-static NSInteger
-setting (NSMapTable *table, id owner, NSInteger otherwise)
-{
-  NSNumber *value = table == nil ? nil : NSMapGet (table, owner);
-
-  return value == nil ? otherwise : [value integerValue];
-}
-
-static NSMapTable *
-setSetting (NSMapTable *table, id owner, NSInteger value)
-{
-  if (table == nil)
-    table = NSCreateMapTable (NSNonRetainedObjectMapKeyCallBacks, NSObjectMapValueCallBacks, 0);
-  NSMapInsert (table, owner, [NSNumber numberWithInteger: value]);
-  return table;
-}
 
 @interface NSLayoutManager (StandIn)
 - (void) drawStrikethroughForGlyphRange: (NSRange)range
@@ -41,22 +25,22 @@ setSetting (NSMapTable *table, id owner, NSInteger value)
 
 - (NSInteger) typesetterBehavior
 {
-  return setting (typesetterBehaviors, self, NSTypesetterLatestBehavior);
+  return standInSetting (typesetterBehaviors, self, NSTypesetterLatestBehavior);
 }
 
 - (void) setTypesetterBehavior: (NSInteger)behavior
 {
-  typesetterBehaviors = setSetting (typesetterBehaviors, self, behavior);
+  typesetterBehaviors = standInSetSetting (typesetterBehaviors, self, behavior);
 }
 
 - (NSUInteger) defaultAttachmentScaling
 {
-  return setting (attachmentScalings, self, NSImageScaleNone);
+  return standInSetting (attachmentScalings, self, NSImageScaleNone);
 }
 
 - (void) setDefaultAttachmentScaling: (NSUInteger)scaling
 {
-  attachmentScalings = setSetting (attachmentScalings, self, scaling);
+  attachmentScalings = standInSetSetting (attachmentScalings, self, scaling);
 }
 
 - (CGFloat) defaultLineHeightForFont: (NSFont *)font
