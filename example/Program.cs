@@ -1,6 +1,7 @@
 // A caller of the library: a paragraph style with a tab stop on a text storage, laid out by a
-// layout manager into a text container, and an array controller holding a few strings. Every
-// value printed is what GNUstep's AppKit computed. Run it under xvfb-run -a: layout needs a font.
+// layout manager into a text container, an array controller holding a few strings, and the
+// document type that this program declares (Resources/Example/Info-gnustep.plist). Every value
+// printed is what GNUstep's AppKit computed. Run it under xvfb-run -a: layout needs a font.
 using System;
 using Apple.AppKit;
 using Apple.Foundation;
@@ -29,3 +30,9 @@ foreach (string name in new[] { "Ada", "Charles", "Mary" })
     controller.addObject(name);
 controller.selectionIndex = 1;
 Console.WriteLine($"array controller: {((NSArray)controller.arrangedObjects).count} arranged, selection {controller.selectionIndex} = {controller.selectedObjects.objectAtIndex(0)}");
+
+var documents = (NSDocumentController)NSDocumentController.SharedDocumentController;
+string type = documents.typeFromFileExtension("note");
+Console.WriteLine($"document type of .note: {type}, named \"{documents.displayNameForType(type)}\", extension {documents.fileExtensionsFromType(type).objectAtIndex(0)}, class {documents.documentClassForType(type)}");
+documents.openUntitledDocumentOfType_display(type, false);
+Console.WriteLine($"open documents: {documents.documents.count}");

@@ -15,11 +15,28 @@
 static pthread_once_t hostOnce = PTHREAD_ONCE_INIT;
 static __thread bool threadReady;
 
-/* The shared application needs an X display; without one the non-window classes still work. */
+static IMP exitOfGNUstep;
+
+/* GNUstep ends the whole process when one of its threads (a sound being played, say) ends and
+   the process's first thread has not used GNUstep, as the first thread of a .NET process never
+   does. Here such a thread ends alone. */
+static void
+threadExit (Class self, SEL _cmd)
+{
+  if (![NSThread isMainThread])
+    pthread_exit (NULL);
+  ((void (*) (Class, SEL)) exitOfGNUstep) (self, _cmd);
+}
+
+/* Starts the host: GNUstep's threads end as above, and the shared application is made. It needs
+   an X display; without one the non-window classes still work. */
 static void
 startHost (void)
 {
   const char *display = getenv ("DISPLAY");
+
+  exitOfGNUstep = method_setImplementation (
+    class_getClassMethod ([NSThread class], @selector(exit)), (IMP) threadExit);
   if (display == NULL || *display == '\0')
     return;
   @try
@@ -33,8 +50,10 @@ startHost (void)
     }
 }
 
-/* Each calling thread is made known to GNUstep and gets an autorelease pool that is never
-   drained, so the objects that managed wrappers point at outlive the call that returned them. */
+/* Each calling thread is made known to GNUstep and gets an autorelease pool for what GNUstep
+   autoreleases during the calls. It is drained only when the thread ends; an object result is
+   retained before it is handed to .NET, so the objects that managed wrappers point at outlive
+   both the call that returned them and the thread that made it. */
 static void
 enterThread (void)
 {
@@ -219,6 +238,8 @@ glue_send (const char *className, const bool *verbose, void *receiver,
         memset (buf, 0, sizeof buf);
         if (*type != 'v')
           [inv getReturnValue: buf];
+        if (*type == '@')
+          [*(id *) buf retain];
         if (!getResult (type, buf, rkind, &result))
           fprintf (stderr, "AppKitGlue: %s %s returns %s, the export expects kind %c\n",
                    object_getClassName (target), sel, type, rkind);

@@ -55,16 +55,37 @@ public class StandInTests
     }
 
     [Fact]
-    public void StatusItemKeepsItsTitleAndMenu()
+    public void StatusItemKeepsWhatIsSetOnIt()
     {
         NSStatusBar bar = NSStatusBar.SystemStatusBar;
+        Assert.True(bar.thickness > 0);
+        Assert.False(bar.vertical);
         NSStatusItem item = bar.statusItemWithLength(30);
+        Assert.Equal(30f, item.length);
         var menu = new NSMenu("Status");
+        var image = new NSImage(new NSSize(4, 4));
+        var view = new NSTextView(new NSRect(0, 0, 10, 10));
         item.title = "r4";
+        item.toolTip = "tip";
+        item.image = image;
+        item.alternateImage = image;
+        item.length = 40;
         item.menu = menu;
-        Assert.Equal("r4", item.title);
-        Assert.Equal(menu.Raw, item.menu.Raw);
+        item.view = view;
+        item.target = menu;
+        item.action = "update";
+        item.enabled = false;
+        item.highlightMode = true;
+        Assert.Equal(("r4", "tip", 40f), (item.title, item.toolTip, item.length));
+        Assert.Equal((image.Raw, image.Raw), (item.image.Raw, item.alternateImage.Raw));
+        Assert.Equal((menu.Raw, view.Raw, menu.Raw), (item.menu.Raw, item.view.Raw, ((NSObject)item.target).Raw));
+        Assert.Equal("update", item.action);
+        Assert.False(item.enabled);
+        Assert.True(item.highlightMode);
+        item.attributedTitle = new NSTextStorage("rich");
+        Assert.Equal("rich", item.attributedTitle.@string);
         Assert.Equal(bar.Raw, item.statusBar.Raw);
+        bar.removeStatusItem(item);
     }
 
     [Fact]

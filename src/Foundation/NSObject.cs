@@ -11,8 +11,8 @@ namespace Apple.Foundation
     /// <summary>
     /// Root of every wrapper: Raw is the native object that each member of a subclass sends its
     /// message to through the AppKitGlue library. Native objects are not released by their
-    /// wrappers: the glue keeps an autorelease pool on each calling thread that it never drains,
-    /// so an object that a wrapper points at stays alive while the wrapper can still reach it.
+    /// wrappers: the glue retains every object it hands to .NET, so an object that a wrapper
+    /// points at stays alive while the wrapper can still reach it.
     /// </summary>
     public class NSObject
     {
