@@ -7,14 +7,6 @@ using static GlueTests;
 /// <summary>The controls', cells' and menus' jobs.</summary>
 public class ControlTests
 {
-    static string[] Items(NSArray array)
-    {
-        var items = new string[array.count];
-        for (uint i = 0; i < array.count; i++)
-            items[i] = array.objectAtIndex(i).ToString();
-        return items;
-    }
-
     [Fact]
     public void TextFieldIsAFieldOrALabel()
     {

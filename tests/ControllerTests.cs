@@ -6,15 +6,6 @@ using static GlueTests;
 /// <summary>The controllers' jobs, and those of NSObjectAppKitExtras.</summary>
 public class ControllerTests
 {
-    static string[] Items(object array)
-    {
-        var a = (NSArray)array;
-        var items = new string[a.count];
-        for (uint i = 0; i < a.count; i++)
-            items[i] = (string)a.objectAtIndex(i);
-        return items;
-    }
-
     [Fact]
     public void ControllerTracksItsEditors()
     {

@@ -80,6 +80,16 @@ public class GlueTests
         Assert.Equal("three", controller.selectedObjects.objectAtIndex(0));
     }
 
+    /// <summary>The items of a native array (an NSArray, or an object NS2Net made of one) as text.</summary>
+    internal static string[] Items(object array)
+    {
+        var a = (NSArray)array;
+        var items = new string[a.count];
+        for (uint i = 0; i < a.count; i++)
+            items[i] = a.objectAtIndex(i).ToString();
+        return items;
+    }
+
     internal static NSArray Strings(params string[] items)
     {
         var array = new NSMutableArray();

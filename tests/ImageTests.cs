@@ -64,8 +64,8 @@ public class ImageTests
         image.name = "r4";
         Assert.Equal(image.Raw, ((NSImage)NSImage.ImageNamed("r4")).Raw);
         var types = NSImage.ImageFileTypes;
-        Assert.Contains("tiff", Strings(types));
-        Assert.Contains("png", Strings(types));
+        Assert.Contains("tiff", Items(types));
+        Assert.Contains("png", Items(types));
 
         image.flipped = true;
         image.scalesWhenResized = true;
@@ -90,14 +90,6 @@ public class ImageTests
         Assert.Equal(0u, image.representations.count);
         image.addRepresentation(rep);
         Assert.Equal(1u, image.representations.count);
-    }
-
-    static string[] Strings(NSArray array)
-    {
-        var items = new string[array.count];
-        for (uint i = 0; i < array.count; i++)
-            items[i] = array.objectAtIndex(i).ToString();
-        return items;
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using System.Text;
 using Apple.AppKit;
 using Apple.Foundation;
 using Xunit;
+using static GlueTests;
 
 /// <summary>Sound, printing, help and the font panel.</summary>
 public class ServiceTests
@@ -54,14 +55,6 @@ public class ServiceTests
         Assert.Equal(owner.Raw, ((NSObject)sound.delegate_).Raw);
         Assert.Contains("wav", Items(NSSound.SoundUnfilteredFileTypes));
         File.Delete(path);
-    }
-
-    static string[] Items(NSArray array)
-    {
-        var items = new string[array.count];
-        for (uint i = 0; i < array.count; i++)
-            items[i] = array.objectAtIndex(i).ToString();
-        return items;
     }
 
     [Fact]

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using Apple.AppKit;
 using Apple.Foundation;
 using Xunit;
+using static GlueTests;
 
 /// <summary>The jobs that run through the stand-ins of stubs/, each through the wrapper a caller uses.</summary>
 public class StandInTests
@@ -112,17 +113,10 @@ public class StandInTests
         var field = new NSTextField(new NSRect(0, 0, 100, 22));
         var element = new NSObjectAppKitExtras(field);
         element.accessibilitySetValue_forAttribute("hello", "AXValue");
-        Assert.Contains("AXRole", Strings(element.accessibilityAttributeNames));
+        Assert.Contains("AXRole", Items(element.accessibilityAttributeNames));
         Assert.Equal("AXTextField", element.accessibilityAttributeValue("AXRole"));
         Assert.Equal("hello", element.accessibilityAttributeValue("AXValue"));
         Assert.False(element.accessibilityIsIgnored);
     }
 
-    static string[] Strings(NSArray array)
-    {
-        var items = new string[array.count];
-        for (uint i = 0; i < array.count; i++)
-            items[i] = (string)array.objectAtIndex(i);
-        return items;
-    }
 }
