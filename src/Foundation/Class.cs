@@ -16,6 +16,8 @@ namespace Apple.Foundation
         /// <summary>The class of that name, or zero where the runtime has none.</summary>
         public static nint Get(string name) => Runtime.objc_getClass(name);
 
-        public override string ToString() => System.Runtime.InteropServices.Marshal.PtrToStringUTF8(Runtime.class_getName(Raw));
+        public override string ToString() => NameOf(Raw);
+
+        internal static string NameOf(nint cls) => System.Runtime.InteropServices.Marshal.PtrToStringUTF8(Runtime.class_getName(cls));
     }
 }

@@ -107,7 +107,7 @@ namespace Apple.Foundation
         {
             for (nint c = cls; c != IntPtr.Zero; c = Runtime.class_getSuperclass(c))
             {
-                string name = Marshal.PtrToStringUTF8(Runtime.class_getName(c));
+                string name = Class.NameOf(c);
                 if (name == "NSString")
                     return NSString.ToManaged;
                 if (managedTypes.TryGetValue(name, out Type type))
