@@ -95,10 +95,13 @@
   NSArray *arranged = [self arrangedObjects];
   NSEnumerator *e = [objects objectEnumerator];
   id object;
+  NSUInteger index;
 
+  /* The slot that holds the object itself, else the first that holds an equal one. */
   while ((object = [e nextObject]) != nil)
-    if ([arranged indexOfObject: object] != NSNotFound)
-      [indexes addIndex: [arranged indexOfObject: object]];
+    if ((index = [arranged indexOfObjectIdenticalTo: object]) != NSNotFound
+        || (index = [arranged indexOfObject: object]) != NSNotFound)
+      [indexes addIndex: index];
   return indexes;
 }
 
@@ -171,17 +174,14 @@
       atArrangedObjectIndexes: [NSIndexSet indexSetWithIndex: index]];
 }
 
-/* Where nothing is filtered out the content is in arranged order, and it takes the objects at
-   those indexes; else they are added to its end. */
+/* Where the content is in arranged order (nothing filtered out or sorted), it takes the objects
+   at those indexes; else they are added to its end. */
 - (void) insertObjects: (NSArray *)objects atArrangedObjectIndexes: (NSIndexSet *)indexes
 {
   NSMutableArray *content = [NSMutableArray arrayWithArray: [self content]];
 
-  if ([content count] == [[self arrangedObjects] count])
-    {
-      [content setArray: [self arrangedObjects]];
-      [content insertObjects: objects atIndexes: indexes];
-    }
+  if ([content isEqualToArray: [self arrangedObjects]])
+    [content insertObjects: objects atIndexes: indexes];
   else
     [content addObjectsFromArray: objects];
   [self changeContent: content
@@ -208,9 +208,17 @@
   [self removeObjectsAtArrangedObjectIndexes: [NSIndexSet indexSetWithIndex: index]];
 }
 
+/* Removes one slot of the content for each index: one that holds the arranged object itself. */
 - (void) removeObjectsAtArrangedObjectIndexes: (NSIndexSet *)indexes
 {
-  [self removeObjects: [[self arrangedObjects] objectsAtIndexes: indexes]];
+  NSMutableArray *content = [NSMutableArray arrayWithArray: [self content]];
+  NSEnumerator *e = [[[self arrangedObjects] objectsAtIndexes: indexes] objectEnumerator];
+  NSUInteger index = [self selectionIndex];
+  id object;
+
+  while ((object = [e nextObject]) != nil)
+    [content removeObjectAtIndex: [content indexOfObjectIdenticalTo: object]];
+  [self changeContent: content selecting: [self selectedObjects] near: index == NSNotFound ? 0 : index];
 }
 
 @end

@@ -66,6 +66,13 @@ public class ControllerTests
         controller.addObjects(Strings("p", "q"));
         controller.removeObjects(Strings("p", "z"));
         Assert.Equal(new[] { "b", "c", "d", "q" }, Items(controller.arrangedObjects));
+
+        // An arranged index names one slot, and an added object is selected where it was put.
+        controller.content = Strings("dup", "x", "dup");
+        controller.removeObjectAtArrangedObjectIndex(2);
+        Assert.Equal(new[] { "dup", "x" }, Items(controller.content));
+        controller.addObject("dup");
+        Assert.Equal(2u, controller.selectionIndex);
     }
 
     [Fact]
@@ -79,6 +86,12 @@ public class ControllerTests
         Assert.Equal(new[] { "c", "b", "a" }, Items(controller.arrangedObjects));
         Assert.Equal(new[] { "y", "x", "a" }, Items(controller.arrangeObjects(Strings("x", "y", "a"))));
         Assert.Equal(new[] { "a", "b", "c" }, Items(controller.content));
+
+        // An insertion adds to the content and leaves its order alone.
+        controller.content = Strings("kiwi", "apple", "mango");
+        controller.insertObject_atArrangedObjectIndex("zz", 0);
+        Assert.Equal(new[] { "kiwi", "apple", "mango", "zz" }, Items(controller.content));
+        Assert.Equal(new[] { "zz", "mango", "kiwi", "apple" }, Items(controller.arrangedObjects));
     }
 
     [Fact]
