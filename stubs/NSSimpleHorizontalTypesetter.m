@@ -2,8 +2,8 @@
    AppKit's old typesetter classes. The shared NSSimpleHorizontalTypesetter lays out a layout
    manager's glyphs one line fragment at a time through GNUstep's GSHorizontalTypesetter, and
    keeps the state of its pass (layout manager, text container, text storage, first glyph and
-   paragraph style of the current line fragment) for the current... accessors and for the
-   members that work on the current line: breaking, justifying, tabs, control glyphs and the
+   paragraph style of the current line fragment) for the accessors of the current pass
+   (currentLayoutManager and kin) and for the members that work on the current line: breaking, justifying, tabs, control glyphs and the
    cache of glyph infos. */
 #import <AppKit/AppKit.h>
 #import <GNUstepGUI/GSHorizontalTypesetter.h>
@@ -232,7 +232,9 @@ typedef enum { NSLayoutNotDone, NSLayoutDone, NSLayoutCantFit, NSLayoutOutOfGlyp
       ASSIGN (container, [containers objectAtIndex: index]);
       if ([self layoutLineFragment] == NSLayoutCantFit)
         index++;
-      lines++;
+      /* GNUstep may lay out again lines before the start: they are not counted. */
+      if (firstGlyph >= start)
+        lines++;
     }
   if (next != NULL)
     *next = curGlyph;
@@ -345,14 +347,16 @@ typedef enum { NSLayoutNotDone, NSLayoutDone, NSLayoutCantFit, NSLayoutOutOfGlyp
   [layoutManager insertGlyph: glyph atGlyphIndex: glyphIndex characterIndex: characterIndex];
 }
 
-/* A hook for subclasses, called before a line fragment rectangle is set; AppKit's does nothing. */
+/* A hook for subclasses around setting a line fragment rectangle; it does nothing, and this
+   stand-in, which lays out through GSHorizontalTypesetter, never calls it. */
 - (void) willSetLineFragmentRect: (NSRect *)rect
                    forGlyphRange: (NSRange)range
                         usedRect: (NSRect *)usedRect
 {
 }
 
-/* A hook for subclasses, called after each glyph is laid out; AppKit's does nothing. */
+/* A hook for subclasses around laying out a glyph; it does nothing, and this stand-in never
+   calls it. */
 - (void) typesetterLaidOneGlyph: (NSTypesetterGlyphInfo *)glyphInfo
 {
 }

@@ -52,6 +52,12 @@ public class StandInTests
 
         typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(layout, (uint)first, 0, next);
         Assert.Equal(layout.numberOfGlyphs, (uint)Marshal.ReadInt64(next));
+
+        // From a glyph already laid out, one line is the line that begins there.
+        var (_, lines, _) = Text.Network("aaaaaaaaaaaaaaaa\nbbbbbbbbbbbbbbbb\ncccccccccccccccc\n", 400);
+        typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(lines, 0, 0, next);
+        typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(lines, 17, 1, next);
+        Assert.Equal(34, Marshal.ReadInt64(next));
         Marshal.FreeHGlobal(next);
     }
 
