@@ -132,8 +132,7 @@ namespace Apple.AppKit
         protected internal NSAttributedStringAppKitExtras(nint raw, bool release) : base(raw, release) { }
 
         /// <summary>
-        /// Parameterless form used by the init-style constructors below, which chain here first so
-        /// that Raw is set before their init call runs against it.
+        /// Parameterless form: a live empty string.
         /// </summary>
         public NSAttributedStringAppKitExtras() { }
 
@@ -146,33 +145,36 @@ namespace Apple.AppKit
 
         /// <summary>
         /// The nint argument is the native address of an NSDictionary out slot for the document
-        /// attributes, handed to the glue unchanged. The object returned by the init call is not
-        /// kept by this constructor.
+        /// attributes, handed to the glue unchanged. The init call is sent to a newly allocated
+        /// string, and the wrapper holds the object it returns (Raw is 0 where it gives nil).
         /// </summary>
         public NSAttributedStringAppKitExtras(NSData p0, nint p1) :
-                this() { this.initWithDocFormat_documentAttributes(p0, p1); }
+                base(NSAttributedString_initWithDocFormat_documentAttributes2(Allocated, Net2NS(p0), p1), false) { }
 
         /// <summary>
         /// Same pattern as above: options are marshalled through Net2NS, while the attributes slot
         /// stays a raw pointer supplied by the caller.
         /// </summary>
         public NSAttributedStringAppKitExtras(NSData p0, NSDictionary p1, nint p2) :
-                this() { this.initWithHTML_options_documentAttributes(p0, p1, p2); }
+                base(NSAttributedString_initWithHTML_options_documentAttributes3(Allocated, Net2NS(p0), Net2NS(p1), p2), false) { }
 
         /// <summary>
         /// The .NET path string is converted with Net2NS before it reaches the native initializer.
         /// </summary>
         public NSAttributedStringAppKitExtras(string p0, nint p1) :
-                this() { this.initWithPath_documentAttributes(p0, p1); }
+                base(NSAttributedString_initWithPath_documentAttributes2(Allocated, Net2NS(p0), p1), false) { }
 
         public NSAttributedStringAppKitExtras(NSData p0, NSURL p1, nint p2) :
-                this() { this.initWithHTML_baseURL_documentAttributes(p0, p1, p2); }
+                base(NSAttributedString_initWithHTML_baseURL_documentAttributes3(Allocated, Net2NS(p0), Net2NS(p1), p2), false) { }
 
         public NSAttributedStringAppKitExtras(NSFileWrapper p0, nint p1) :
-                this() { this.initWithRTFDFileWrapper_documentAttributes(p0, p1); }
+                base(NSAttributedString_initWithRTFDFileWrapper_documentAttributes2(Allocated, Net2NS(p0), p1), false) { }
 
         public NSAttributedStringAppKitExtras(NSURL p0, nint p1) :
-                this() { this.initWithURL_documentAttributes(p0, p1); }
+                base(NSAttributedString_initWithURL_documentAttributes2(Allocated, Net2NS(p0), p1), false) { }
+
+        /// <summary>A new NSAttributedString, allocated and not yet inited, for the constructors above.</summary>
+        static nint Allocated => NSObject__alloc0(NSAttributedString_classPtr);
 
         /// <summary>
         /// Returns object rather than a typed wrapper because the Objective-C initializer returns

@@ -35,16 +35,16 @@ namespace Apple.AppKit {
         // </constructorDecl>
 
         // <constructorDecl>
-        public NSFontPanel(NSRect p0, uint p1, NSBackingStoreType p2, bool p3) : this() {
-            // The parameterless constructor runs first, then the native initializer is called on
-            // this instance; the same pattern holds for the other constructors.
-            this.initWithContentRect_styleMask_backing_defer(p0, p1, p2, p3);
+        public NSFontPanel(NSRect p0, uint p1, NSBackingStoreType p2, bool p3)
+            : base(NSWindow_initWithContentRect_styleMask_backing_defer4(NSObject__alloc0(NSFontPanel_classPtr), p0, p1, p2, p3), false) {
+            // A window takes only its first init, so the initializer is sent to a newly allocated
+            // panel and the wrapper holds what it returns; the same holds for the screen form.
         }
         // </constructorDecl>
 
         // <constructorDecl>
-        public NSFontPanel(NSRect p0, uint p1, NSBackingStoreType p2, bool p3, NSScreen p4) : this() {
-            this.initWithContentRect_styleMask_backing_defer_screen(p0, p1, p2, p3, p4);
+        public NSFontPanel(NSRect p0, uint p1, NSBackingStoreType p2, bool p3, NSScreen p4)
+            : base(NSWindow_initWithContentRect_styleMask_backing_defer_screen5(NSObject__alloc0(NSFontPanel_classPtr), p0, p1, p2, p3, NSObject.Net2NS(p4)), false) {
         }
         // </constructorDecl>
 

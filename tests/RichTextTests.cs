@@ -111,9 +111,10 @@ public class RichTextTests
 
         string path = Path.Combine(Path.GetTempPath(), "richtext-" + Guid.NewGuid() + ".rtf");
         File.WriteAllText(path, @"{\rtf1 From a file}");
-        Assert.Equal("From a file", ((NSAttributedString)new NSAttributedStringAppKitExtras().initWithPath_documentAttributes(path, IntPtr.Zero)).@string);
-        Assert.Equal("From a file", ((NSAttributedString)new NSAttributedStringAppKitExtras().initWithURL_documentAttributes(NSURL.FileURLWithPath(path), IntPtr.Zero)).@string);
+        Assert.Equal("From a file", new NSAttributedStringAppKitExtras(path, IntPtr.Zero).@string);
+        Assert.Equal("From a file", new NSAttributedStringAppKitExtras(NSURL.FileURLWithPath(path), IntPtr.Zero).@string);
         File.Delete(path);
+        Assert.Equal(IntPtr.Zero, new NSAttributedStringAppKitExtras(path, IntPtr.Zero).Raw);
 
         // GNUstep here has no reader for HTML and none for Word documents: both give nothing.
         Assert.Null(new NSAttributedStringAppKitExtras().initWithHTML_documentAttributes(new NSData(Encoding.UTF8.GetBytes("<b>Hi</b>")), IntPtr.Zero));

@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Text;
 using Apple.AppKit;
 using Apple.Foundation;
+using Apple.ObjC;
 using Xunit;
 using static GlueTests;
 
@@ -131,6 +133,27 @@ public class ServiceTests
         Assert.False(panel.enabled);
         Assert.True(panel.worksWhenModal);
         panel.reloadDefaultFontFamilies();
+    }
+
+    [Fact]
+    public void FontPanelTakesTheContentRectItIsGiven()
+    {
+        var panel = new NSFontPanel(new NSRect(40, 50, 240, 130), 0, NSBackingStoreType.Buffered, true);
+        Assert.Equal(new NSRect(40, 50, 240, 130), Frame(panel));
+        var onScreen = new NSFontPanel(new NSRect(10, 20, 200, 90), 0, NSBackingStoreType.Buffered, true, null);
+        Assert.Equal(new NSRect(10, 20, 200, 90), Frame(onScreen));
+    }
+
+    [DllImport("AppKitGlue")]
+    static extern nint objc_msg_lookup(nint receiver, nint selector);
+
+    delegate NSRect RectMethod(nint receiver, nint selector);
+
+    /// <summary>A window's frame, read from Objective-C: the wrappers have no getter for it.</summary>
+    static NSRect Frame(NSWindow window)
+    {
+        nint frame = Runtime.sel_registerName("frame");
+        return Marshal.GetDelegateForFunctionPointer<RectMethod>(objc_msg_lookup(window.Raw, frame))(window.Raw, frame);
     }
 
     static NSSize Measure(NSFont font)
