@@ -69,6 +69,7 @@ public class StandInTests
         Assert.False(bar.vertical);
         NSStatusItem item = bar.statusItemWithLength(30);
         Assert.Equal(30f, item.length);
+        Assert.Null(item.action);
         var menu = new NSMenu("Status");
         var image = new NSImage(new NSSize(4, 4));
         var view = new NSTextView(new NSRect(0, 0, 10, 10));

@@ -38,9 +38,9 @@ namespace Apple.Foundation
         /// <summary>The selector (SEL) of that name.</summary>
         public static nint NSSelector(string name) => Runtime.sel_registerName(name);
 
-        /// <summary>The name of a selector; ToString gives it.</summary>
+        /// <summary>The name of a selector; ToString gives it, and null for no selector (0).</summary>
         public static NSString FromSEL(nint sel) =>
-            new NSString(FromString(Marshal.PtrToStringUTF8(Runtime.sel_getName(sel))), false);
+            new NSString(sel == IntPtr.Zero ? IntPtr.Zero : FromString(Marshal.PtrToStringUTF8(Runtime.sel_getName(sel))), false);
 
         internal static nint FromString(string s) => NSString__stringWithUTF8String1(NSString_classPtr, s);
 
