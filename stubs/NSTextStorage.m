@@ -1,7 +1,9 @@
 /* Stand-in for a part of AppKit that GNUstep lacks: the setters of NSTextStorage's scripting
-   views. GNUstep reads the characters, words, paragraphs and attribute runs of a text storage
-   but can't set them. Setting one replaces the text with the given pieces (attributed strings or
-   strings), in order: words are joined by spaces, paragraphs by line breaks. */
+   views, and its attribute runs. GNUstep reads the characters, words and paragraphs of a text
+   storage but can't set them, and gives no attribute runs. Setting one replaces the text with the
+   given pieces (attributed strings or strings), in order: words are joined by spaces, paragraphs
+   by line breaks. The attribute runs are the pieces of the text over which the attributes stay
+   the same. */
 #import <AppKit/AppKit.h>
 
 @implementation NSTextStorage (StandIn)
@@ -38,6 +40,21 @@
 - (void) setParagraphs: (NSArray *)paragraphs
 {
   [self replaceWithPieces: paragraphs joinedBy: @"\n"];
+}
+
+- (NSArray *) attributeRuns
+{
+  NSMutableArray *runs = [NSMutableArray array];
+  NSRange run = NSMakeRange (0, 0);
+
+  while (NSMaxRange (run) < [self length])
+    {
+      [self attributesAtIndex: NSMaxRange (run)
+        longestEffectiveRange: &run
+                      inRange: NSMakeRange (NSMaxRange (run), [self length] - NSMaxRange (run))];
+      [runs addObject: [self attributedSubstringFromRange: run]];
+    }
+  return runs;
 }
 
 - (void) setAttributeRuns: (NSArray *)attributeRuns

@@ -36,12 +36,11 @@ public class ControlTests
     public void SecureFieldEchoesBullets()
     {
         var cell = new NSSecureTextFieldCell("pw");
-        // GNUstep's secure cells start without bullets (AppKit's echo them).
-        Assert.False(cell.echosBullets);
-        cell.echosBullets = true;
         Assert.True(cell.echosBullets);
         cell.echosBullets = false;
         Assert.False(cell.echosBullets);
+        cell.echosBullets = true;
+        Assert.True(cell.echosBullets);
         var field = new NSSecureTextField(new NSRect(0, 0, 200, 22));
         Assert.Equal("AXTextField", new NSObjectAppKitExtras(field).accessibilityAttributeValue("AXRole"));
     }

@@ -36,6 +36,7 @@ public class ControllerTests
 
         var empty = new NSObjectController();
         empty.objectClass = (Class)NSObject.NS2Net(Class.Get("NSMutableDictionary"));
+        Assert.Equal(0u, empty.selectedObjects.count);
         var made = Assert.IsType<NSMutableDictionary>(empty.newObject);
         Assert.Equal(0u, made.count);
         Assert.Null(empty.content);

@@ -161,6 +161,7 @@ public class TableTests
         Assert.Equal("Name", new NSObjectAppKitExtras(cell).accessibilityAttributeValue("AXValue"));
         var bounds = new NSRect(0, 0, 100, 20);
         NSRect indicator = cell.sortIndicatorRectForBounds(bounds);
+        Assert.Equal(new NSSize(9, 9), indicator.size);
         Assert.True(indicator.origin.x >= 0 && indicator.origin.x + indicator.size.width <= 100);
         Assert.True(indicator.origin.y >= 0 && indicator.origin.y + indicator.size.height <= 20);
     }

@@ -29,8 +29,7 @@ public class TextTests
         Assert.Equal(2u, storage.paragraphs.count);
         // GNUstep finds the words up to line breaks, so "two\nthree" is one word here.
         Assert.Equal(2u, storage.words.count);
-        // GNUstep finds no attribute run in text that has no attributes.
-        Assert.Equal(0u, storage.attributeRuns.count);
+        Assert.Equal(1u, storage.attributeRuns.count);
         Assert.Null(storage.font);
 
         NSFont font = Text.Font();
@@ -45,6 +44,15 @@ public class TextTests
         Assert.Equal("xy", storage.@string);
         storage.attributeRuns = GlueTests.Strings("run");
         Assert.Equal("run", storage.@string);
+
+        var attributes = new NSMutableDictionary();
+        attributes.setObject_forKey(font, "NSFont");
+        var runs = new NSMutableArray();
+        runs.addObject("plain");
+        runs.addObject(new NSTextStorage("bold", attributes));
+        storage.attributeRuns = runs;
+        Assert.Equal(2u, storage.attributeRuns.count);
+        Assert.Equal("bold", ((NSAttributedString)storage.attributeRuns.objectAtIndex(1)).@string);
     }
 
     [Fact]
@@ -167,6 +175,9 @@ public class TextTests
         NSRect line = container.lineFragmentRectForProposedRect_sweepDirection_movementDirection_remainingRect(
             new NSRect(0, 0, 300, 20), NSLineSweepDirection.Right, NSLineMovementDirection.MovesDown, remaining);
         Marshal.FreeHGlobal(remaining);
+        // No remaining rect is wanted: the same line fragment, and nothing written.
+        Assert.Equal(line, container.lineFragmentRectForProposedRect_sweepDirection_movementDirection_remainingRect(
+            new NSRect(0, 0, 300, 20), NSLineSweepDirection.Right, NSLineMovementDirection.MovesDown, IntPtr.Zero));
         // GNUstep leaves the line fragment padding out of the rectangle on both sides.
         Assert.Equal(200 - 2 * 4, line.size.width);
     }
@@ -206,13 +217,18 @@ public class TextTests
         view.insertText("Hello");
         Assert.Equal("Hello", view.textStorage.@string);
         Assert.Equal(Range(5, 0), view.selectedRange);
-        view.selectedRange = Range(0, 2);
-        Assert.Equal(Range(0, 2), view.rangeForUserTextChange);
-        Assert.True(view.shouldChangeTextInRange_replacementString(Range(0, 2), "J"));
-        view.setMarkedText_selectedRange("ll", Range(0, 2));
+        // Marked text replaces the selection, or the marked text, and the range selects within it.
+        view.setMarkedText_selectedRange("ll", Range(1, 0));
+        Assert.Equal("Helloll", view.textStorage.@string);
+        Assert.Equal((Range(5, 2), Range(6, 0)), (view.markedRange, view.selectedRange));
+        view.setMarkedText_selectedRange("x", Range(1, 0));
+        Assert.Equal("Hellox", view.textStorage.@string);
         Assert.True(view.hasMarkedText);
         view.unmarkText();
         Assert.False(view.hasMarkedText);
+        view.selectedRange = Range(0, 2);
+        Assert.Equal(Range(0, 2), view.rangeForUserTextChange);
+        Assert.True(view.shouldChangeTextInRange_replacementString(Range(0, 2), "J"));
         view.setAlignment_range(NSTextAlignment.Center, Range(0, (nint)view.textStorage.length));
         view.didChangeText();
         view.editable = false;
