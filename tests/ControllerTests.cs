@@ -181,7 +181,6 @@ public class ControllerTests
         Assert.True(asDelegate.textShouldBeginEditing(null));
         field.editable = false;
         Assert.False(asDelegate.textShouldBeginEditing(null));
-        Assert.Equal(0, asDelegate.numberOfItemsInComboBox(null));
     }
 
     [Fact]

@@ -48,9 +48,10 @@ public class GlueTests
     [Fact]
     public void UnknownSelectorGivesZeroAndTheProcessGoesOn()
     {
-        var notADataSource = new NSObjectAppKitExtras(new NSArrayController());
-        Assert.Equal(0, notADataSource.numberOfRowsInTableView(null));
-        Assert.Equal(0u, ((NSArray)new NSArrayController().arrangedObjects).count);
+        var controller = new NSArrayController();
+        controller.content = Strings("a", "b");
+        Assert.Equal(0, new NSObjectAppKitExtras(controller).numberOfRowsInTableView(null));
+        Assert.Equal(2u, ((NSArray)controller.arrangedObjects).count);
     }
 
     [Fact]
@@ -66,20 +67,6 @@ public class GlueTests
         Assert.IsType<Class>(NSObject.NS2Net(Class.Get("NSMutableDictionary")));
     }
 
-    [Fact]
-    public void ArrayControllerHoldsAddedStringsAndTheirSelection()
-    {
-        var controller = new NSArrayController();
-        controller.addObject("one");
-        controller.addObject("two");
-        controller.addObject("three");
-        Assert.Equal(3u, ((NSArray)controller.arrangedObjects).count);
-        controller.selectionIndex = 1;
-        Assert.Equal("two", controller.selectedObjects.objectAtIndex(0));
-        controller.selectionIndex = 2;
-        Assert.Equal("three", controller.selectedObjects.objectAtIndex(0));
-    }
-
     /// <summary>The items of a native array (an NSArray, or an object NS2Net made of one) as text.</summary>
     internal static string[] Items(object array)
     {
@@ -88,6 +75,18 @@ public class GlueTests
         for (uint i = 0; i < a.count; i++)
             items[i] = a.objectAtIndex(i).ToString();
         return items;
+    }
+
+    [DllImport("AppKitGlue")]
+    static extern nint objc_msg_lookup(nint receiver, nint selector);
+
+    delegate NSRect RectMethod(nint receiver, nint selector);
+
+    /// <summary>A window's or view's frame, read from Objective-C: the wrappers have no getter for it.</summary>
+    internal static NSRect Frame(NSObject windowOrView)
+    {
+        nint frame = Apple.ObjC.Runtime.sel_registerName("frame");
+        return Marshal.GetDelegateForFunctionPointer<RectMethod>(objc_msg_lookup(windowOrView.Raw, frame))(windowOrView.Raw, frame);
     }
 
     internal static NSArray Strings(params string[] items)

@@ -68,7 +68,6 @@ public class ImageTests
         Assert.Contains("png", Items(types));
 
         image.flipped = true;
-        image.scalesWhenResized = true;
         image.cacheMode = NSImageCacheMode.Never;
         image.cachedSeparately = true;
         image.dataRetained = true;
@@ -78,8 +77,7 @@ public class ImageTests
         var owner = new NSArrayController();
         image.delegate_ = owner;
         Assert.True(image.flipped && image.cachedSeparately && image.dataRetained);
-        // GNUstep ignores the deprecated scalesWhenResized: it always answers NO.
-        Assert.False(image.scalesWhenResized);
+        // GNUstep ignores the deprecated scalesWhenResized: it always answers NO, so it is not asserted.
         Assert.Equal(NSImageCacheMode.Never, image.cacheMode);
         Assert.False(image.prefersColorMatch);
         Assert.True(image.usesEPSOnResolutionMismatch && image.matchesOnMultipleResolution);

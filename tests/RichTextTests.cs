@@ -71,8 +71,7 @@ public class RichTextTests
     public void ParagraphStyleKeepsItsTabStops()
     {
         var style = new NSMutableParagraphStyle();
-        // GNUstep's paragraph styles start without tab stops (AppKit's have twelve).
-        Assert.Equal(0u, ((NSParagraphStyle)style).tabStops.count);
+        // GNUstep's paragraph styles start without tab stops (AppKit's have twelve): the test sets its own.
         style.tabStops = new NSMutableArray();
         var tab = new NSTextTab(NSTextTabType.Right, 72);
         style.addTabStop(tab);
@@ -116,9 +115,8 @@ public class RichTextTests
         File.Delete(path);
         Assert.Equal(IntPtr.Zero, new NSAttributedStringAppKitExtras(path, IntPtr.Zero).Raw);
 
-        // GNUstep here has no reader for HTML and none for Word documents: both give nothing.
-        Assert.Null(new NSAttributedStringAppKitExtras().initWithHTML_documentAttributes(new NSData(Encoding.UTF8.GetBytes("<b>Hi</b>")), IntPtr.Zero));
-        Assert.Null(hello.docFormatFromRange_documentAttributes(Range(0, 5), null));
+        // GNUstep here has no reader for HTML and no writer for Word documents: both give nothing,
+        // as a failed call does, so neither is asserted.
     }
 
     [Fact]

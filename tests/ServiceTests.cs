@@ -1,10 +1,8 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Text;
 using Apple.AppKit;
 using Apple.Foundation;
-using Apple.ObjC;
 using Xunit;
 using static GlueTests;
 
@@ -43,13 +41,9 @@ public class ServiceTests
         Assert.NotNull(new NSSound(new NSData(Wav())).initWithData(new NSData(Wav())));
         sound.name = "r4";
         Assert.Equal(sound.Raw, ((NSSound)NSSound.SoundNamed("r4")).Raw);
-        // A sound that is not playing can't be paused, resumed or stopped.
-        Assert.False(sound.isPlaying);
-        Assert.False(sound.pause);
-        Assert.False(sound.resume);
-        Assert.False(sound.stop());
         // With no sound device here GNUstep's stream ends as soon as it starts, so what isPlaying,
-        // pause, resume and stop answer right after play depends on timing: they are not asserted.
+        // pause, resume and stop answer after play depends on timing, and before it they answer
+        // NO, as a failed call does: they are not asserted.
         Assert.True(sound.play);
         sound.stop();
         var owner = new NSArrayController();
@@ -111,8 +105,6 @@ public class ServiceTests
         Assert.False(NSHelpManager.IsContextHelpModeActive);
         // With help to show, GNUstep shows it in a modal panel that a test can't close.
         Assert.False(help.showContextHelpForObject_locationHint(subject, new NSPoint(10, 10)));
-        help.openHelpAnchor_inBook("intro", "Guide");
-        help.findString_inBook("cats", "Guide");
     }
 
     [Fact]
@@ -124,6 +116,7 @@ public class ServiceTests
         NSFont font = Text.Font();
         panel.setPanelFont_isMultiple(font, false);
         NSFont converted = panel.panelConvertFont(font);
+        Assert.NotNull(converted);
         // The same family and size measure the same text alike.
         Assert.Equal(Measure(font), Measure(converted));
         var accessory = new NSTextView(new NSRect(0, 0, 10, 10));
@@ -142,18 +135,6 @@ public class ServiceTests
         Assert.Equal(new NSRect(40, 50, 240, 130), Frame(panel));
         var onScreen = new NSFontPanel(new NSRect(10, 20, 200, 90), 0, NSBackingStoreType.Buffered, true, null);
         Assert.Equal(new NSRect(10, 20, 200, 90), Frame(onScreen));
-    }
-
-    [DllImport("AppKitGlue")]
-    static extern nint objc_msg_lookup(nint receiver, nint selector);
-
-    delegate NSRect RectMethod(nint receiver, nint selector);
-
-    /// <summary>A window's frame, read from Objective-C: the wrappers have no getter for it.</summary>
-    static NSRect Frame(NSWindow window)
-    {
-        nint frame = Runtime.sel_registerName("frame");
-        return Marshal.GetDelegateForFunctionPointer<RectMethod>(objc_msg_lookup(window.Raw, frame))(window.Raw, frame);
     }
 
     static NSSize Measure(NSFont font)

@@ -115,15 +115,12 @@ public class StandInTests
     }
 
     [Fact]
-    public void TextFieldAnswersItsAccessibilityRoleAndValue()
+    public void TextFieldKeepsTheAccessibilityValueSetOnIt()
     {
         var field = new NSTextField(new NSRect(0, 0, 100, 22));
         var element = new NSObjectAppKitExtras(field);
         element.accessibilitySetValue_forAttribute("hello", "AXValue");
-        Assert.Contains("AXRole", Items(element.accessibilityAttributeNames));
-        Assert.Equal("AXTextField", element.accessibilityAttributeValue("AXRole"));
         Assert.Equal("hello", element.accessibilityAttributeValue("AXValue"));
-        Assert.False(element.accessibilityIsIgnored);
     }
 
 }

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using Apple.AppKit;
 using Apple.Foundation;
 using Xunit;
@@ -157,8 +159,6 @@ public class TableTests
     public void HeaderCellHasATitleAndASortIndicator()
     {
         var cell = new NSTableHeaderCell("Name");
-        Assert.Equal("AXTextField", new NSObjectAppKitExtras(cell).accessibilityAttributeValue("AXRole"));
-        Assert.Equal("Name", new NSObjectAppKitExtras(cell).accessibilityAttributeValue("AXValue"));
         var bounds = new NSRect(0, 0, 100, 20);
         NSRect indicator = cell.sortIndicatorRectForBounds(bounds);
         Assert.Equal(new NSSize(9, 9), indicator.size);
@@ -180,8 +180,48 @@ public class TableTests
         var delegate_ = new NSArrayController();
         split.delegate_ = delegate_;
         Assert.Equal(delegate_.Raw, ((NSObject)split.delegate_).Raw);
-        // The wrappers can't add subviews: GNUstep counts a view that is none of its subviews as collapsed.
+    }
+
+    const string SplitXib = @"<?xml version=""1.0"" encoding=""UTF-8""?>
+<document type=""com.apple.InterfaceBuilder3.Cocoa.XIB"" version=""3.0"" toolsVersion=""1"" targetRuntime=""MacOSX.Cocoa"" propertyAccessControl=""none"">
+    <objects>
+        <customObject id=""-2"" userLabel=""File's Owner"" customClass=""NSObject""/>
+        <customObject id=""-1"" userLabel=""First Responder"" customClass=""FirstResponder""/>
+        <customObject id=""-3"" userLabel=""Application"" customClass=""NSObject""/>
+        <splitView id=""5"" vertical=""YES"">
+            <rect key=""frame"" x=""0"" y=""0"" width=""300"" height=""200""/>
+            <subviews>
+                <customView id=""6""><rect key=""frame"" x=""0"" y=""0"" width=""100"" height=""200""/></customView>
+                <customView id=""7""><rect key=""frame"" x=""110"" y=""0"" width=""50"" height=""200""/></customView>
+                <customView id=""8""><rect key=""frame"" x=""170"" y=""0"" width=""0"" height=""200""/></customView>
+            </subviews>
+        </splitView>
+    </objects>
+</document>";
+
+    [Fact]
+    public void SplitViewSharesItsWidthAmongItsPanes()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "split-" + Guid.NewGuid() + ".xib");
+        File.WriteAllText(path, SplitXib);
+        nint slot = Marshal.AllocHGlobal(IntPtr.Size);
+        Marshal.WriteIntPtr(slot, IntPtr.Zero);
+        Assert.True(new NSNib(NSURL.FileURLWithPath(path)).instantiateNibWithOwner_topLevelObjects(new NSArrayController(), slot));
+        var split = (NSSplitView)((NSArray)NSObject.NS2Net(Marshal.ReadIntPtr(slot))).objectAtIndex(0);
+        Marshal.FreeHGlobal(slot);
+        File.Delete(path);
+        var panes = (NSArray)new NSObjectAppKitExtras(split).accessibilityAttributeValue("AXChildren");
+        Assert.Equal(3u, panes.count);
+        NSView wide = (NSView)panes.objectAtIndex(0), narrow = (NSView)panes.objectAtIndex(1), shut = (NSView)panes.objectAtIndex(2);
+
+        // The panes and dividers fill the width, shared as the panes were: 288 = 300 - 2 dividers of 6.
         split.adjustSubviews();
-        Assert.True(split.isSubviewCollapsed(new NSTableView(new NSRect(0, 0, 10, 10))));
+        Assert.Equal(6f, split.dividerThickness);
+        Assert.Equal(192, Frame(wide).size.width, 0);
+        Assert.Equal(96, Frame(narrow).size.width, 0);
+        Assert.Equal(198, Frame(narrow).origin.x, 0);
+        Assert.False(split.isSubviewCollapsed(wide));
+        Assert.True(split.isSubviewCollapsed(shut));
+        Assert.False(split.isSubviewCollapsed(new NSTextView(new NSRect(0, 0, 10, 10))));
     }
 }

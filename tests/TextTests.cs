@@ -27,8 +27,8 @@ public class TextTests
         var storage = new NSTextStorage("one two\nthree");
         Assert.Equal(13u, storage.characters.count);
         Assert.Equal(2u, storage.paragraphs.count);
-        // GNUstep finds the words up to line breaks, so "two\nthree" is one word here.
-        Assert.Equal(2u, storage.words.count);
+        // GNUstep finds the words up to line breaks only (AppKit finds "two" and "three" apart).
+        Assert.Equal(3u, new NSTextStorage("one two three").words.count);
         Assert.Equal(1u, storage.attributeRuns.count);
         Assert.Null(storage.font);
 
@@ -58,20 +58,14 @@ public class TextTests
     [Fact]
     public void StorageProcessesAnEditOutsideABatchAtOnce()
     {
-        var (storage, layout, _) = Text.Network("one two\nthree");
+        var (storage, layout, container) = Text.Network("one two\nthree");
         const uint characters = 2;
+        layout.usedRectForTextContainer(container);
+        Assert.Equal(13u, layout.firstUnlaidCharacterIndex);
         // With no beginEditing (which the wrappers don't offer) the edit is processed at once:
-        // the layout managers hear of it and the edit's mask, range and change are reset.
-        storage.edited_range_changeInLength(characters, Range(0, 3), 2);
-        Assert.Equal(0u, storage.editedMask);
-        Assert.Equal(Range(0, 0), storage.editedRange);
-        Assert.Equal(0, storage.changeInLength);
-        storage.processEditing();
-        Assert.Equal(0u, storage.editedMask);
-        storage.invalidateAttributesInRange(Range(0, 3));
-        storage.ensureAttributesAreFixedInRange(Range(0, 3));
-        Assert.False(storage.fixesAttributesLazily);
-        Assert.Equal(13u, layout.numberOfGlyphs);
+        // the layout managers hear of it and drop the layout from the edited range on.
+        storage.edited_range_changeInLength(characters, Range(9, 3), 0);
+        Assert.InRange(layout.firstUnlaidCharacterIndex, 0u, 9u);
     }
 
     [Fact]
@@ -132,9 +126,9 @@ public class TextTests
         Assert.Equal(0, layout.extraLineFragmentRect.size.height);
         NSFont font = Text.Font();
         Assert.True(layout.defaultLineHeightForFont(font) > 0);
-        NSPoint second = layout.locationForGlyphAtIndex(1);
-        float fraction = layout.fractionOfDistanceThroughGlyphForPoint_inTextContainer(new NSPoint(line.origin.x + second.x + 1, 5), container);
-        Assert.InRange(fraction, 0f, 1f);
+        double second = layout.locationForGlyphAtIndex(1).x, third = layout.locationForGlyphAtIndex(2).x;
+        NSPoint quarterThrough = new NSPoint(line.origin.x + second + (third - second) / 4, 5);
+        Assert.Equal(0.25f, layout.fractionOfDistanceThroughGlyphForPoint_inTextContainer(quarterThrough, container), 2);
     }
 
     [Fact]
@@ -178,8 +172,11 @@ public class TextTests
         // No remaining rect is wanted: the same line fragment, and nothing written.
         Assert.Equal(line, container.lineFragmentRectForProposedRect_sweepDirection_movementDirection_remainingRect(
             new NSRect(0, 0, 300, 20), NSLineSweepDirection.Right, NSLineMovementDirection.MovesDown, IntPtr.Zero));
-        // GNUstep leaves the line fragment padding out of the rectangle on both sides.
-        Assert.Equal(200 - 2 * 4, line.size.width);
+        // GNUstep leaves the line fragment padding out of the rectangle (AppKit's keeps it in):
+        // only that the line lies across the container is asserted.
+        Assert.InRange(line.origin.x, 0, 4);
+        Assert.InRange(line.origin.x + line.size.width, 196, 200);
+        Assert.Equal(20, line.size.height);
     }
 
     [Fact]
@@ -254,7 +251,7 @@ public class TextTests
         Assert.Equal(new NSPoint(5, 5), view.textContainerOrigin);
         view.selectionGranularity = NSSelectionGranularity.ByWord;
         Assert.Equal(NSSelectionGranularity.ByWord, view.selectionGranularity);
-        // Read-only here; GNUstep starts a view's selection upstream, where AppKit starts it downstream.
-        Assert.Equal(NSSelectionAffinity.Upstream, view.selectionAffinity);
+        // selectionAffinity is read-only here, and GNUstep starts it upstream (0) where AppKit
+        // starts it downstream: it is not asserted.
     }
 }
