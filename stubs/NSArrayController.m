@@ -9,6 +9,7 @@
 
 @interface NSArrayController (StandIn)
 - (void) changeContent: (NSArray *)content selecting: (NSArray *)objects near: (NSUInteger)index;
+- (void) changeContentKeepingSelection: (NSArray *)content;
 @end
 
 @implementation NSArrayController (StandIn)
@@ -194,13 +195,20 @@
   [self removeObjects: [NSArray arrayWithObject: object]];
 }
 
+/* Sets the content, keeping the selected objects selected, else selecting near the selection. */
+- (void) changeContentKeepingSelection: (NSArray *)content
+{
+  NSUInteger index = [self selectionIndex];
+
+  [self changeContent: content selecting: [self selectedObjects] near: index == NSNotFound ? 0 : index];
+}
+
 - (void) removeObjects: (NSArray *)objects
 {
   NSMutableArray *content = [NSMutableArray arrayWithArray: [self content]];
-  NSUInteger index = [self selectionIndex];
 
   [content removeObjectsInArray: objects];
-  [self changeContent: content selecting: [self selectedObjects] near: index == NSNotFound ? 0 : index];
+  [self changeContentKeepingSelection: content];
 }
 
 - (void) removeObjectAtArrangedObjectIndex: (NSUInteger)index
@@ -213,12 +221,11 @@
 {
   NSMutableArray *content = [NSMutableArray arrayWithArray: [self content]];
   NSEnumerator *e = [[[self arrangedObjects] objectsAtIndexes: indexes] objectEnumerator];
-  NSUInteger index = [self selectionIndex];
   id object;
 
   while ((object = [e nextObject]) != nil)
     [content removeObjectAtIndex: [content indexOfObjectIdenticalTo: object]];
-  [self changeContent: content selecting: [self selectedObjects] near: index == NSNotFound ? 0 : index];
+  [self changeContentKeepingSelection: content];
 }
 
 @end

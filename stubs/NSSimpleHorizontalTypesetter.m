@@ -3,8 +3,8 @@
    manager's glyphs one line fragment at a time through GNUstep's GSHorizontalTypesetter, and
    keeps the state of its pass (layout manager, text container, text storage, first glyph and
    paragraph style of the current line fragment) for the accessors of the current pass
-   (currentLayoutManager and kin) and for the members that work on the current line: breaking, justifying, tabs, control glyphs and the
-   cache of glyph infos. */
+   (currentLayoutManager and kin) and for the members that work on the current line: breaking,
+   justifying, tabs, control glyphs and the cache of glyph infos. */
 #import <AppKit/AppKit.h>
 #import <GNUstepGUI/GSHorizontalTypesetter.h>
 #import <GNUstepGUI/GSLayoutManager_internal.h>
