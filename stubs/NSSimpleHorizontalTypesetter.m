@@ -4,14 +4,16 @@
    keeps the state of its pass (layout manager, text container, text storage, first glyph and
    paragraph style of the current line fragment) for the accessors of the current pass
    (currentLayoutManager and kin) and for the members that work on the current line: breaking,
-   justifying, tabs, control glyphs and the cache of glyph infos. */
+   justifying, tabs, control glyphs and the cache of glyph infos. Set as a layout manager's
+   typesetter, it lays out what the layout manager asks for through GSHorizontalTypesetter too. */
 #import <AppKit/AppKit.h>
 #import <GNUstepGUI/GSHorizontalTypesetter.h>
 #import <GNUstepGUI/GSLayoutManager_internal.h>
 
 typedef enum { NSLayoutNotDone, NSLayoutDone, NSLayoutCantFit, NSLayoutOutOfGlyphs } NSLayoutStatus;
 
-@interface NSTypesetter : NSObject
+/* GNUstep's abstract typesetter, which its layout managers call, is the base. */
+@interface NSTypesetter : GSTypesetter
 @end
 
 @implementation NSTypesetter
@@ -200,6 +202,22 @@ typedef enum { NSLayoutNotDone, NSLayoutDone, NSLayoutCantFit, NSLayoutOutOfGlyp
   if (status == 2 || curGlyph >= [layoutManager numberOfGlyphs])
     return NSLayoutOutOfGlyphs;
   return status == 1 ? NSLayoutCantFit : NSLayoutDone;
+}
+
+/* What a layout manager asks of its typesetter. */
+- (int) layoutGlyphsInLayoutManager: (GSLayoutManager *)lm
+                    inTextContainer: (NSTextContainer *)textContainer
+               startingAtGlyphIndex: (unsigned int)glyphIndex
+           previousLineFragmentRect: (NSRect)previousLineFragmentRect
+                     nextGlyphIndex: (unsigned int *)nextGlyphIndex
+              numberOfLineFragments: (unsigned int)howMany
+{
+  return [[GSHorizontalTypesetter sharedInstance] layoutGlyphsInLayoutManager: lm
+                                                              inTextContainer: textContainer
+                                                         startingAtGlyphIndex: glyphIndex
+                                                     previousLineFragmentRect: previousLineFragmentRect
+                                                               nextGlyphIndex: nextGlyphIndex
+                                                        numberOfLineFragments: howMany];
 }
 
 - (void) layoutGlyphsInLayoutManager: (NSLayoutManager *)lm

@@ -2,13 +2,16 @@
    GNUstep's slider cell learns its orientation and its track only while it is drawn, so until
    then -isVertical is undetermined and every tick mark has an empty rectangle, where AppKit
    takes them from the slider's frame. A slider asked before its cell was ever drawn has the cell
-   drawn once, off screen, in its bounds, and then answers with GNUstep's own geometry. */
+   drawn once, off screen, in its bounds, and then answers with GNUstep's own geometry. A slider
+   cell whose orientation is still undetermined answers -1, as in AppKit; GNUstep keeps it as a
+   BOOL of -1 and answers 255. */
 #import <AppKit/AppKit.h>
 #include <objc/runtime.h>
 
 static IMP isVerticalOfGNUstep;
 static IMP rectOfTickMarkOfGNUstep;
 static IMP indexOfTickMarkOfGNUstep;
+static IMP cellIsVerticalOfGNUstep;
 
 static void
 layOut (NSSlider *slider)
@@ -22,6 +25,14 @@ layOut (NSSlider *slider)
   [scratch lockFocus];
   [cell drawWithFrame: [slider bounds] inView: slider];
   [scratch unlockFocus];
+}
+
+static NSInteger
+cellIsVertical (NSSliderCell *self, SEL _cmd)
+{
+  NSInteger vertical = ((NSInteger (*) (id, SEL)) cellIsVerticalOfGNUstep) (self, _cmd);
+
+  return vertical == (BOOL) -1 ? -1 : vertical;
 }
 
 static NSInteger
@@ -57,6 +68,8 @@ indexOfTickMarkAtPoint (NSSlider *self, SEL _cmd, NSPoint point)
     class_getInstanceMethod (cls, @selector(rectOfTickMarkAtIndex:)), (IMP) rectOfTickMarkAtIndex);
   indexOfTickMarkOfGNUstep = method_setImplementation (
     class_getInstanceMethod (cls, @selector(indexOfTickMarkAtPoint:)), (IMP) indexOfTickMarkAtPoint);
+  cellIsVerticalOfGNUstep = method_setImplementation (
+    class_getInstanceMethod (objc_getClass ("NSSliderCell"), @selector(isVertical)), (IMP) cellIsVertical);
 }
 
 @end

@@ -156,6 +156,8 @@ public class ControlTests
         Assert.Equal(3, slider.indexOfTickMarkAtPoint(new NSPoint(tick.origin.x + tick.size.width / 2, tick.origin.y + tick.size.height / 2)));
 
         var cell = new NSSliderCell("");
+        // A cell never drawn has no orientation yet.
+        Assert.Equal(-1, cell.vertical);
         cell.sliderType = NSSliderType.Circular;
         Assert.Equal(NSSliderType.Circular, cell.sliderType);
         Assert.True(NSSliderCell.PrefersTrackingUntilMouseUp);

@@ -59,6 +59,14 @@ public class StandInTests
         typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(lines, 17, 1, next);
         Assert.Equal(34, Marshal.ReadInt64(next));
         Marshal.FreeHGlobal(next);
+
+        // Set as a layout manager's typesetter, it lays out that layout manager's text as
+        // GNUstep's own typesetter does.
+        var (_, plain, plainContainer) = Text.Network("one two three four five six", 60);
+        var (_, own, ownContainer) = Text.Network("one two three four five six", 60);
+        own.typesetter = typesetter;
+        Assert.Equal(plain.numberOfGlyphs, own.numberOfGlyphs);
+        Assert.Equal(plain.usedRectForTextContainer(plainContainer), own.usedRectForTextContainer(ownContainer));
     }
 
     [Fact]

@@ -72,6 +72,7 @@ public class TextTests
     public void LayoutManagerHoldsTheTextNetwork()
     {
         var (storage, layout, first) = Text.Network("network");
+        Assert.IsAssignableFrom<NSTypesetter>(layout.typesetter);
         var second = new NSTextContainer(new NSSize(100, 100));
         var third = new NSTextContainer(new NSSize(100, 100));
         layout.addTextContainer(second);

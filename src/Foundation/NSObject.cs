@@ -102,12 +102,18 @@ namespace Apple.Foundation
             .Where(t => typeof(NSObject).IsAssignableFrom(t) && !t.IsAbstract)
             .GroupBy(t => t.Name).ToDictionary(g => g.Key, g => g.First());
 
-        /// <summary>Walks the native superclasses up to the first whose name a wrapper has.</summary>
+        /// <summary>
+        /// Walks the native superclasses up to the first whose name a wrapper has. A GNUstep class
+        /// named GSX stands for AppKit's NSX (GSTypesetter, a layout manager's typesetter, for
+        /// NSTypesetter).
+        /// </summary>
         static Func<nint, object> WrapperFor(nint cls)
         {
             for (nint c = cls; c != IntPtr.Zero; c = Runtime.class_getSuperclass(c))
             {
                 string name = Class.NameOf(c);
+                if (name.StartsWith("GS"))
+                    name = "NS" + name.Substring(2);
                 if (name == "NSString")
                     return NSString.ToManaged;
                 if (managedTypes.TryGetValue(name, out Type type))
