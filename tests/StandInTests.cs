@@ -49,6 +49,12 @@ public class StandInTests
         Assert.Equal(layout.Raw, typesetter.currentLayoutManager.Raw);
         Assert.Equal(container.Raw, typesetter.currentContainer.Raw);
         Assert.Equal(storage.Raw, typesetter.currentTextStorage.Raw);
+        // The next line fragment, from the glyph where the pass stopped; the baseline is written.
+        nint baseline = Marshal.AllocHGlobal(4);
+        Assert.Equal(NSLayoutStatus.Done, typesetter.layoutGlyphsInHorizontalLineFragment_baseline(new NSRect(), baseline));
+        Assert.Equal((uint)first, typesetter.firstGlyphIndexOfCurrentLineFragment);
+        Assert.True(BitConverter.Int32BitsToSingle(Marshal.ReadInt32(baseline)) > 0);
+        Marshal.FreeHGlobal(baseline);
 
         typesetter.layoutGlyphsInLayoutManager_startingAtGlyphIndex_maxNumberOfLineFragments_nextGlyphIndex(layout, (uint)first, 0, next);
         Assert.Equal(layout.numberOfGlyphs, (uint)Marshal.ReadInt64(next));

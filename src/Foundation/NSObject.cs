@@ -69,7 +69,10 @@ namespace Apple.Foundation
             return IntPtr.Zero;
         });
 
-        /// <summary>null gives 0, a wrapper its Raw, a string a new NSString.</summary>
+        /// <summary>
+        /// null gives 0, a wrapper its Raw, a string a new NSString, a rect the address of a new
+        /// native copy of it (for a method that takes an NSRect pointer).
+        /// </summary>
         public static nint Net2NS(object o)
         {
             switch (o)
@@ -77,6 +80,10 @@ namespace Apple.Foundation
                 case null: return IntPtr.Zero;
                 case NSObject wrapper: return wrapper.Raw;
                 case string s: return NSString.FromString(s);
+                case NSRect rect:
+                    nint copy = Marshal.AllocHGlobal(Marshal.SizeOf<NSRect>());
+                    Marshal.StructureToPtr(rect, copy, false);
+                    return copy;
                 default: throw new ArgumentException("no native form for " + o.GetType(), nameof(o));
             }
         }
